@@ -1,0 +1,20 @@
+using UnityEngine;
+
+
+using MonoBehaviour = UnityEngine.MonoBehaviour;
+
+
+
+public class BipodAThon : MonoBehaviour
+{
+    void Start()
+    {
+
+    }
+
+
+    void Update()
+    {
+
+    }
+}
