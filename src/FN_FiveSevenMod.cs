@@ -18,6 +18,7 @@ namespace TordaLio.FN_FiveSeven
     [BepInDependency("nrgill28.Sodalite", ">=1.3.5")]
     public partial class FN_FiveSevenPlugin : BaseUnityPlugin
     {
+        internal new static BepInEx.Logging.ManualLogSource Logger;
         public static string BasePath = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location);
         private void Awake()
         {
