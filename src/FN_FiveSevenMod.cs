@@ -6,7 +6,6 @@ using BepInEx;
 
 using HarmonyLib;
 
-using MonoBehaviour = UnityEngine.MonoBehaviour;
 using System.Reflection;
 
 using OtherLoader;
